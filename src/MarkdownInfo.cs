@@ -1,4 +1,3 @@
-using ns_gaiji;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace t2epub

@@ -1,0 +1,26 @@
+using System;
+using Xunit;
+
+namespace t2epub {
+	public class MojicheckTests {
+		[Theory]
+		[InlineData("あ", "Hiragana")]
+		[InlineData("ー", "Hiragana")]	//IsHiragana names 'ー' on purpose
+		[InlineData("ア", "Katakana")]
+		[InlineData("ｱ", "HalfKatakana")]
+		[InlineData("漢", "Kanji")]
+		[InlineData("a", "Latin")]
+		[InlineData("Ｚ", "Latin")]
+		[InlineData("7", "Digit")]
+		[InlineData("７", "FullDigit")]
+		[InlineData("é", "Unknown")]
+		public void GetCharTypeClassifiesFirstChar(string str, string expected) {
+			Assert.Equal(expected, Mojicheck.GetCharType(str).ToString());
+		}
+
+		[Fact]
+		public void EmptyStringThrows() {
+			Assert.Throws<IndexOutOfRangeException>(() => Mojicheck.GetCharType(""));
+		}
+	}
+}
