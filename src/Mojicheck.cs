@@ -85,7 +85,7 @@ namespace t2epub {
 			// A single char cannot hold supplementary-plane kanji; their surrogate halves classify
 			// as Unknown.
 			if ('一' <= c && c <= '\u9FCF' ||	//CJK統合漢字
-				'豈' <= c && c <= '﫿' ||		//CJK互換漢字
+				'\uF900' <= c && c <= '﫿' ||		//CJK互換漢字
 				'㐀' <= c && c <= '䶿' ||		//CJK漢字拡張A
 				'々' == c)						//踊り字
 				return true;
