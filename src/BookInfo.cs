@@ -10,11 +10,9 @@ namespace t2epub {
 		public string modified;
 
 		public BookInfo() {
-			Guid g = System.Guid.NewGuid();
-			this.id = "urn:uuid:" + g.ToString();
-			DateTime now = System.DateTime.Now;
+			this.id = "urn:uuid:" + Guid.NewGuid().ToString();
 			// The sortable "s" format carries no zone, so Z marks UTC.
-			this.modified = now.ToUniversalTime().ToString("s") + "Z";
+			this.modified = DateTime.Now.ToUniversalTime().ToString("s") + "Z";
 		}
 	}
 }
